@@ -49,6 +49,7 @@ namespace SelteRa
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.menuItemFile = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStripItemExtendMasterKey = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuStripItemAbout = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStripItemClose = new System.Windows.Forms.ToolStripMenuItem();
             ((System.ComponentModel.ISupportInitialize)(this.groupControlDefaultSettings)).BeginInit();
             this.groupControlDefaultSettings.SuspendLayout();
@@ -349,6 +350,7 @@ namespace SelteRa
             // 
             this.menuItemFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.menuStripItemExtendMasterKey,
+            this.menuStripItemAbout,
             this.menuStripItemClose});
             this.menuItemFile.Name = "menuItemFile";
             this.menuItemFile.Size = new System.Drawing.Size(50, 21);
@@ -360,6 +362,13 @@ namespace SelteRa
             this.menuStripItemExtendMasterKey.Size = new System.Drawing.Size(333, 22);
             this.menuStripItemExtendMasterKey.Text = "Masster-Schlüssel verlängern / neu erstellen";
             this.menuStripItemExtendMasterKey.Click += new System.EventHandler(this.menuStripItemExtendMasterKey_Click);
+            // 
+            // menuStripItemAbout
+            // 
+            this.menuStripItemAbout.Name = "menuStripItemAbout";
+            this.menuStripItemAbout.Size = new System.Drawing.Size(333, 22);
+            this.menuStripItemAbout.Text = "Info";
+            this.menuStripItemAbout.Click += new System.EventHandler(this.menuStripItemAbout_Click);
             // 
             // menuStripItemClose
             // 
@@ -439,6 +448,7 @@ namespace SelteRa
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem menuItemFile;
         private System.Windows.Forms.ToolStripMenuItem menuStripItemExtendMasterKey;
+        private System.Windows.Forms.ToolStripMenuItem menuStripItemAbout;
         private System.Windows.Forms.ToolStripMenuItem menuStripItemClose;
         private DevExpress.XtraEditors.PictureEdit pictureEditGenerator;
     }

@@ -37,6 +37,16 @@ namespace SelteRa
         }
 
         /// <summary>
+        /// Open about form
+        /// 1 Action
+        /// </summary>
+        private void menuStripItemAbout_Click(object sender, EventArgs e)
+        {
+            FormAbout formAbout = new FormAbout();
+            formAbout.ShowDialog();
+        }
+
+        /// <summary>
         /// Close app
         /// 1 Action
         /// </summary>
@@ -146,6 +156,7 @@ namespace SelteRa
             // Menu
             menuItemFile.Text = s_res.GetString("FormAdminMenuItemFile");
             menuStripItemExtendMasterKey.Text = s_res.GetString("FormAdminMenuStripItemExtendMasterKey");
+            menuStripItemAbout.Text = s_res.GetString("FormAdminMenuStripItemAbout");
             menuStripItemClose.Text = s_res.GetString("FormAdminClose");           
 
             // Default settings
