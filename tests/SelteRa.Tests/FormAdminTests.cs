@@ -15,13 +15,6 @@ namespace SelteRa.Tests
     {
         private static readonly string Desktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
 
-        private static FormAdmin ShownForm()
-        {
-            var form = new FormAdmin();
-            form.Show();
-            return form;
-        }
-
         private static void Type(FormAdmin form, string field, string text)
         {
             Ui.Field<TextEdit>(form, field).Text = text;
@@ -46,7 +39,7 @@ namespace SelteRa.Tests
         [Fact]
         public void GeneratorPictureFillsBothMasterPasswordFieldsWithOneKey()
         {
-            using (var form = ShownForm())
+            using (var form = Ui.ShowAdmin())
             {
                 Ui.Call(Ui.Field<PictureEdit>(form, "pictureEditGenerator"), "OnClick", EventArgs.Empty);
 
@@ -64,7 +57,7 @@ namespace SelteRa.Tests
             Delete(configName, keyName);
             try
             {
-                using (var form = ShownForm())
+                using (var form = Ui.ShowAdmin())
                 {
                     Type(form, "textEditUsername", user);
                     Type(form, "textEditPassword", "Passw0rt");
@@ -106,7 +99,7 @@ namespace SelteRa.Tests
         [Fact]
         public void OnlyTheFirstFailingCheckShowsItsMessageAndNothingIsWritten()
         {
-            using (var form = ShownForm())
+            using (var form = Ui.ShowAdmin())
             {
                 Type(form, "textEditAddress", "");
                 Type(form, "textEditRDGateway", " ");
@@ -149,7 +142,7 @@ namespace SelteRa.Tests
         [Fact]
         public void FileInfoShowsAboutWithItsVersionAndItsButtonEnterAndEscapeCloseIt()
         {
-            using (var form = ShownForm())
+            using (var form = Ui.ShowAdmin())
             {
                 var closers = new Action<Form>[]
                 {
@@ -160,7 +153,7 @@ namespace SelteRa.Tests
                 foreach (var close in closers)
                 {
                     string version = null;
-                    Ui.WhileModal(() => Ui.Field<ToolStripMenuItem>(form, "menuStripItemAbout").PerformClick(), about =>
+                    Ui.WhileModal<FormAbout>(() => Ui.Field<ToolStripMenuItem>(form, "menuStripItemAbout").PerformClick(), about =>
                     {
                         version = Ui.Field<LabelControl>(about, "labelControlVersion").Text;
                         close(about);

@@ -49,35 +49,51 @@ namespace SelteRa.Tests
             Call(form, "ProcessDialogKey", key);
         }
 
-        /// <summary>
-        /// Runs action; every modal window that opens meanwhile is handed to handle once, on the
-        /// UI thread, while it is shown.
-        /// </summary>
-        public static void WhileModal(Action action, Action<Form> handle)
+        public static FormAdmin ShowAdmin()
         {
-            var seen = new HashSet<Form>();
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToList())
-                        handle(form);
-                };
-                timer.Start();
-                action();
-            }
+            var form = new FormAdmin();
+            form.Show();
+            return form;
+        }
+
+        /// <summary>
+        /// Runs action; every modal window of type T that opens meanwhile is handed to handle
+        /// once, on the UI thread, while it is shown.
+        /// </summary>
+        public static void WhileModal<T>(Action action, Action<T> handle) where T : Form
+        {
+            WhileModal(action, form => form is T, form => handle((T)form));
         }
 
         /// <summary>Runs action and answers each message box it shows; returns their texts.</summary>
         public static List<string> Messages(Action action, DialogResult answer = DialogResult.OK)
         {
             var texts = new List<string>();
-            WhileModal(action, box =>
+            WhileModal(action, form => form.GetType().DeclaringType == typeof(MessageBox), box =>
             {
                 texts.Add(Field<string>(box, "msgbox_text"));
                 box.DialogResult = answer;
             });
             return texts;
+        }
+
+        private static void WhileModal(Action action, Func<Form, bool> which, Action<Form> handle)
+        {
+            var seen = new HashSet<Form>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && which(f) && seen.Add(f)).ToList())
+                        handle(form);
+                };
+                timer.Start();
+                action();
+            }
+            // The program leaves its dialogs to the finalizer, which under Mono may fail when the
+            // test domain unloads.
+            foreach (Form form in seen)
+                form.Dispose();
         }
     }
 }
