@@ -42,6 +42,8 @@ namespace SelteRa.Tests
             Assert.Contains("full address:s:server.company.example", lines);
             Assert.Contains("username:s:FIRMA\\jdoe", lines);
             Assert.Contains("gatewayhostname:s:rdg.company.example", lines);
+            // The client warns when the server cannot be authenticated instead of connecting silently.
+            Assert.Contains("authentication level:i:2", lines);
         }
 
         [Fact]

@@ -238,7 +238,7 @@ namespace SelteRa.Utils
             rdpContent.AppendLine("displayconnectionbar:i:1");
             rdpContent.AppendLine("autoreconnection enabled:i:1");
             rdpContent.AppendLine("networkautodetect:i:1");
-            rdpContent.AppendLine("authentication level:i:0");
+            rdpContent.AppendLine("authentication level:i:2");
             rdpContent.AppendLine("enablecredsspsupport:i:1");
             rdpContent.AppendLine("prompt for credentials:i:0");
             rdpContent.AppendLine("negotiate security layer:i:1");
