@@ -286,8 +286,10 @@ namespace SelteRa.Utils
             psi.CreateNoWindow = true;
             psi.UseShellExecute = false;
 
-            Process p = Process.Start(psi);
-            p?.WaitForExit();
+            using (Process p = Process.Start(psi))
+            {
+                p?.WaitForExit();
+            }
         }
 
         public static void DeleteCredentials(string target)
@@ -298,8 +300,10 @@ namespace SelteRa.Utils
             psi.CreateNoWindow = true;
             psi.UseShellExecute = false;
 
-            Process p = Process.Start(psi);
-            p?.WaitForExit();
+            using (Process p = Process.Start(psi))
+            {
+                p?.WaitForExit();
+            }
         }
 
         #endregion
