@@ -74,7 +74,7 @@ namespace SelteRa.Tests
                 InDialog(admin, dialog =>
                 {
                     var input = Ui.Field<TextEdit>(dialog, "textEditMasterKeyInput");
-                    foreach (string key in new[] { "ABC-0E-DEF-0C-GHI", Functions.CombineMasterKey("ABCDEFGHIJKL", -1) })
+                    foreach (string key in new[] { "ABC-0E-DEF-0C-GHI", Functions.CombineMasterKey("ABCDEFGHIJKL", -1), "ABC-OE-DEF-0C-GHI-07EA-JKL", "ABC-0E-DEF-1C-GHI-07EA-JKL" })
                     {
                         input.Text = key;
                         Click(dialog, "simpleButtonCheck", messages);
@@ -94,7 +94,7 @@ namespace SelteRa.Tests
             }
 
             string invalid = Ui.Texts.GetString("FormExtendMasterKeyInvalid");
-            Assert.Equal(new[] { invalid, invalid, Ui.Texts.GetString("FormExtendMasterKeyDateInvalid") }, messages);
+            Assert.Equal(new[] { invalid, invalid, invalid, invalid, Ui.Texts.GetString("FormExtendMasterKeyDateInvalid") }, messages);
             Assert.False(lockedByInvalidKey);
             Assert.Equal("", newKey);
         }

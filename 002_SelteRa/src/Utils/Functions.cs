@@ -181,11 +181,15 @@ namespace SelteRa.Utils
             }
 
             string masterKey = parts[0] + parts[2] + parts[4] + parts[6];
-            int day = int.Parse(parts[1], System.Globalization.NumberStyles.HexNumber);
-            int mon = int.Parse(parts[3], System.Globalization.NumberStyles.HexNumber);
-            int year = int.Parse(parts[5], System.Globalization.NumberStyles.HexNumber);
+            // A mistyped date part (not hex, or no real date) makes the key invalid.
+            if (!int.TryParse(parts[1], System.Globalization.NumberStyles.HexNumber, null, out int day)
+                || !int.TryParse(parts[3], System.Globalization.NumberStyles.HexNumber, null, out int mon)
+                || !int.TryParse(parts[5], System.Globalization.NumberStyles.HexNumber, null, out int year)
+                || !DateTime.TryParseExact($"{year:D4}{mon:D2}{day:D2}", "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out DateTime expDate))
+            {
+                return ("", false);
+            }
 
-            DateTime expDate = new DateTime(year, mon, day);
             bool valid = DateTime.Now <= expDate;
 
             return (masterKey, valid);
