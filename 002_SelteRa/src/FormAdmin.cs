@@ -122,11 +122,19 @@ namespace SelteRa
                 string masterKeyFileNameWithTimeStamp = GetFileNameWithTimeStamp(masterKeyFileName);
 
                 // Create a file copy with unique timestamp in filename
-                File.Copy(configFilePath, Path.Combine(GlobalData.UNCPathBackup, configFileNameWithTimeStamp));
-                // File.Copy without overwrite throws if a backup with that name already exists.
-                // The desktop files are already written by then, so a failed copy leaves them in
-                // place without a backup and without the completion message.
-                File.Copy(masterKeyFilePath, Path.Combine(GlobalData.UNCPathBackup, masterKeyFileNameWithTimeStamp));
+                try
+                {
+                    File.Copy(configFilePath, Path.Combine(GlobalData.UNCPathBackup, configFileNameWithTimeStamp));
+                    // File.Copy without overwrite throws if a backup with that name already exists.
+                    File.Copy(masterKeyFilePath, Path.Combine(GlobalData.UNCPathBackup, masterKeyFileNameWithTimeStamp));
+                }
+                catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+                {
+                    // The desktop files are already written; the missing backup is reported
+                    // instead of the completion message.
+                    Functions.ShowMsgBoxError(string.Format(s_res.GetString("FormAdminBackupFailed"), ex.Message));
+                    return;
+                }
 
                 Functions.ShowMsgBoxInformation(s_res.GetString("FormAdminComplete"));
             }
@@ -204,8 +212,8 @@ namespace SelteRa
                 return false;
             }
             // The master password needs at least 8 characters. Whitespace-only input is rejected
-            // even if it is long enough.
-            if (string.IsNullOrWhiteSpace(textEditMasterPassword.Text) || textEditMasterPassword.Text.Length < 8)
+            // even if it is long enough, and so is "-", which separates the parts of the key file.
+            if (string.IsNullOrWhiteSpace(textEditMasterPassword.Text) || textEditMasterPassword.Text.Length < 8 || textEditMasterPassword.Text.Contains("-"))
             {
                 Functions.ShowMsgBoxExclamation(s_res.GetString("FormAdminMasterPasswordValidation"));
                 return false;

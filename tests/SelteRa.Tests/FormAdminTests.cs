@@ -20,6 +20,15 @@ namespace SelteRa.Tests
             Ui.Field<TextEdit>(form, field).Text = text;
         }
 
+        /// <summary>Fills the fields that the designer leaves empty with valid values.</summary>
+        private static void FillValid(FormAdmin form, string user)
+        {
+            Type(form, "textEditUsername", user);
+            Type(form, "textEditPassword", "Passw0rt");
+            Type(form, "textEditMasterPassword", "Geheim123");
+            Type(form, "textEditMasterPasswordRepeat", "Geheim123");
+        }
+
         /// <summary>The time-stamped backups of a file written by Generate.</summary>
         private static string[] Backups(string fileName)
         {
@@ -59,10 +68,7 @@ namespace SelteRa.Tests
             {
                 using (var form = Ui.ShowAdmin())
                 {
-                    Type(form, "textEditUsername", user);
-                    Type(form, "textEditPassword", "Passw0rt");
-                    Type(form, "textEditMasterPassword", "Geheim123");
-                    Type(form, "textEditMasterPasswordRepeat", "Geheim123");
+                    FillValid(form, user);
 
                     var messages = Ui.Messages(() =>
                     {
@@ -97,6 +103,31 @@ namespace SelteRa.Tests
         }
 
         [Fact]
+        public void GenerateReportsAFailedBackupInsteadOfEndingTheApplication()
+        {
+            Delete("jdoe.json", "jdoe-masterkey.txt");
+            try
+            {
+                // Backups of a run a moment before hold the names of this second and the next ones.
+                for (int second = 0; second < 10; second++)
+                    File.WriteAllText(Path.Combine(GlobalData.UNCPathBackup, "jdoe-" + DateTime.Now.AddSeconds(second).ToString("yyyyMMddHHmmss") + ".json"), "");
+
+                using (var form = Ui.ShowAdmin())
+                {
+                    FillValid(form, "FIRMA\\jdoe");
+                    var messages = Ui.Messages(() => Ui.Field<SimpleButton>(form, "simpleButtonGenerate").PerformClick());
+
+                    Assert.StartsWith(Ui.Texts.GetString("FormAdminBackupFailed").Split('{')[0], Assert.Single(messages));
+                }
+                Assert.True(File.Exists(Path.Combine(Desktop, "jdoe.json")));
+            }
+            finally
+            {
+                Delete("jdoe.json", "jdoe-masterkey.txt");
+            }
+        }
+
+        [Fact]
         public void OnlyTheFirstFailingCheckShowsItsMessageAndNothingIsWritten()
         {
             using (var form = Ui.ShowAdmin())
@@ -115,6 +146,7 @@ namespace SelteRa.Tests
                     (() => Type(form, "textEditUsername", "FIRMA\\pruefung"), "FormAdminPasswordCantBeEmpty"),
                     (() => Type(form, "textEditPassword", "Passw0rt"), "FormAdminMasterPasswordValidation"),
                     (() => Type(form, "textEditMasterPassword", "        "), "FormAdminMasterPasswordValidation"),
+                    (() => Type(form, "textEditMasterPassword", "Geheim-123"), "FormAdminMasterPasswordValidation"),
                     (() => Type(form, "textEditMasterPassword", "Geheim123"), "FormAdminMasterPasswordRepeatValidation"),
                     (() => Type(form, "textEditMasterPasswordRepeat", "Geheim123"), "FormAdminSpecifyValidity"),
                 };
