@@ -15,7 +15,7 @@ case "${1:-test}" in
     timeout 1200 "${display[@]}" mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
       tests/SelteRa.Tests/bin/Release/net48/SelteRa.Tests.dll ;;
   start)
-    "${display[@]}" mono 002_SelteRa/bin/Release/net48/SelteRa.exe ;;
+    "${display[@]}" mono SelteRa/bin/Release/net48/SelteRa.exe ;;
   *)
     echo "usage: ./run.sh [test|start]" >&2; exit 2 ;;
 esac
