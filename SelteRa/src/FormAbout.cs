@@ -8,14 +8,14 @@ namespace SelteRa
         /// <summary>
         /// Acts as both AcceptButton and CancelButton, so Enter and Escape both close the dialog.
         /// </summary>
-        private DevExpress.XtraEditors.SimpleButton simpleButtonCacnel;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonClose;
         private DevExpress.XtraEditors.PictureEdit pictureEditFenmenoLogo;
         private DevExpress.XtraEditors.LabelControl labelControlName;
         private DevExpress.XtraEditors.LabelControl labelControlCompany;
         private DevExpress.XtraEditors.LabelControl labelControlTel;
         private DevExpress.XtraEditors.LabelControl labelControlMail;
         private DevExpress.XtraEditors.LabelControl labelControlVersion;
-        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.LabelControl labelControlCopyright;
 
         public FormAbout()
         {
@@ -29,7 +29,7 @@ namespace SelteRa
         /// DialogResult.Cancel already ends a ShowDialog call; Close also covers the form shown
         /// modeless.
         /// </summary>
-        private void simpleButtonCacnel_Click(object sender, EventArgs e)
+        private void simpleButtonClose_Click(object sender, EventArgs e)
         {
             this.Close();
         }
@@ -45,30 +45,30 @@ namespace SelteRa
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormAbout));
-            this.simpleButtonCacnel = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonClose = new DevExpress.XtraEditors.SimpleButton();
             this.pictureEditFenmenoLogo = new DevExpress.XtraEditors.PictureEdit();
             this.labelControlName = new DevExpress.XtraEditors.LabelControl();
             this.labelControlCompany = new DevExpress.XtraEditors.LabelControl();
             this.labelControlTel = new DevExpress.XtraEditors.LabelControl();
             this.labelControlMail = new DevExpress.XtraEditors.LabelControl();
             this.labelControlVersion = new DevExpress.XtraEditors.LabelControl();
-            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControlCopyright = new DevExpress.XtraEditors.LabelControl();
             ((System.ComponentModel.ISupportInitialize)(this.pictureEditFenmenoLogo.Properties)).BeginInit();
             this.SuspendLayout();
             // 
-            // simpleButtonCacnel
+            // simpleButtonClose
             // 
-            this.simpleButtonCacnel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.simpleButtonCacnel.Appearance.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.simpleButtonCacnel.Appearance.Options.UseFont = true;
-            this.simpleButtonCacnel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.simpleButtonCacnel.Location = new System.Drawing.Point(188, 134);
-            this.simpleButtonCacnel.Margin = new System.Windows.Forms.Padding(6, 4, 3, 4);
-            this.simpleButtonCacnel.Name = "simpleButtonCacnel";
-            this.simpleButtonCacnel.Size = new System.Drawing.Size(140, 32);
-            this.simpleButtonCacnel.TabIndex = 11;
-            this.simpleButtonCacnel.Text = "Schliessen";
-            this.simpleButtonCacnel.Click += new System.EventHandler(this.simpleButtonCacnel_Click);
+            this.simpleButtonClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.simpleButtonClose.Appearance.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.simpleButtonClose.Appearance.Options.UseFont = true;
+            this.simpleButtonClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.simpleButtonClose.Location = new System.Drawing.Point(188, 134);
+            this.simpleButtonClose.Margin = new System.Windows.Forms.Padding(6, 4, 3, 4);
+            this.simpleButtonClose.Name = "simpleButtonClose";
+            this.simpleButtonClose.Size = new System.Drawing.Size(140, 32);
+            this.simpleButtonClose.TabIndex = 11;
+            this.simpleButtonClose.Text = "Schliessen";
+            this.simpleButtonClose.Click += new System.EventHandler(this.simpleButtonClose_Click);
             // 
             // pictureEditFenmenoLogo
             // 
@@ -125,29 +125,29 @@ namespace SelteRa
             this.labelControlVersion.TabIndex = 19;
             this.labelControlVersion.Text = "V2.5.0.0";
             // 
-            // labelControl1
+            // labelControlCopyright
             // 
-            this.labelControl1.Location = new System.Drawing.Point(12, 115);
-            this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Size = new System.Drawing.Size(133, 13);
-            this.labelControl1.TabIndex = 20;
-            this.labelControl1.Text = "© fenmeno electronic AG 2025";
+            this.labelControlCopyright.Location = new System.Drawing.Point(12, 115);
+            this.labelControlCopyright.Name = "labelControlCopyright";
+            this.labelControlCopyright.Size = new System.Drawing.Size(133, 13);
+            this.labelControlCopyright.TabIndex = 20;
+            this.labelControlCopyright.Text = "© fenmeno electronic AG 2025";
             // 
             // FormAbout
             // 
-            this.AcceptButton = this.simpleButtonCacnel;
+            this.AcceptButton = this.simpleButtonClose;
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
-            this.CancelButton = this.simpleButtonCacnel;
+            this.CancelButton = this.simpleButtonClose;
             this.ClientSize = new System.Drawing.Size(340, 179);
-            this.Controls.Add(this.labelControl1);
+            this.Controls.Add(this.labelControlCopyright);
             this.Controls.Add(this.labelControlVersion);
             this.Controls.Add(this.labelControlMail);
             this.Controls.Add(this.labelControlTel);
             this.Controls.Add(this.labelControlCompany);
             this.Controls.Add(this.labelControlName);
             this.Controls.Add(this.pictureEditFenmenoLogo);
-            this.Controls.Add(this.simpleButtonCacnel);
+            this.Controls.Add(this.simpleButtonClose);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.IconOptions.Image = ((System.Drawing.Image)(resources.GetObject("FormAbout.IconOptions.Image")));
             this.KeyPreview = true;

@@ -178,7 +178,7 @@ namespace SelteRa.Tests
             {
                 var closers = new Action<Form>[]
                 {
-                    about => Ui.Field<SimpleButton>(about, "simpleButtonCacnel").PerformClick(),
+                    about => Ui.Field<SimpleButton>(about, "simpleButtonClose").PerformClick(),
                     about => Ui.PressKey(about, Keys.Enter),
                     about => Ui.PressKey(about, Keys.Escape),
                 };
