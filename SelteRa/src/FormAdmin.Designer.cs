@@ -46,7 +46,7 @@ namespace SelteRa
             this.groupControl4 = new DevExpress.XtraEditors.GroupControl();
             this.simpleButtonGenerate = new DevExpress.XtraEditors.SimpleButton();
             this.simpleButtonClose = new DevExpress.XtraEditors.SimpleButton();
-            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.menuStripMain = new System.Windows.Forms.MenuStrip();
             this.menuItemFile = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStripItemExtendMasterKey = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStripItemAbout = new System.Windows.Forms.ToolStripMenuItem();
@@ -65,7 +65,7 @@ namespace SelteRa
             ((System.ComponentModel.ISupportInitialize)(this.textEditMasterPasswordRepeat.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditMasterPassword.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl4)).BeginInit();
-            this.menuStrip1.SuspendLayout();
+            this.menuStripMain.SuspendLayout();
             this.SuspendLayout();
             // 
             // groupControlDefaultSettings
@@ -335,16 +335,16 @@ namespace SelteRa
             this.simpleButtonClose.Text = "Schliessen";
             this.simpleButtonClose.Click += new System.EventHandler(this.simpleButtonClose_Click);
             // 
-            // menuStrip1
+            // menuStripMain
             // 
-            this.menuStrip1.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menuStripMain.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.menuStripMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.menuItemFile});
-            this.menuStrip1.Location = new System.Drawing.Point(0, 0);
-            this.menuStrip1.Name = "menuStrip1";
-            this.menuStrip1.Size = new System.Drawing.Size(680, 25);
-            this.menuStrip1.TabIndex = 5;
-            this.menuStrip1.Text = "menuStripMain";
+            this.menuStripMain.Location = new System.Drawing.Point(0, 0);
+            this.menuStripMain.Name = "menuStripMain";
+            this.menuStripMain.Size = new System.Drawing.Size(680, 25);
+            this.menuStripMain.TabIndex = 5;
+            this.menuStripMain.Text = "menuStripMain";
             // 
             // menuItemFile
             // 
@@ -389,12 +389,12 @@ namespace SelteRa
             this.Controls.Add(this.simpleButtonGenerate);
             this.Controls.Add(this.groupControlSecurity);
             this.Controls.Add(this.groupControlDefaultSettings);
-            this.Controls.Add(this.menuStrip1);
+            this.Controls.Add(this.menuStripMain);
             this.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.IconOptions.Image = ((System.Drawing.Image)(resources.GetObject("FormAdmin.IconOptions.Image")));
             this.KeyPreview = true;
-            this.MainMenuStrip = this.menuStrip1;
+            this.MainMenuStrip = this.menuStripMain;
             this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.MaximizeBox = false;
             this.Name = "FormAdmin";
@@ -416,8 +416,8 @@ namespace SelteRa
             ((System.ComponentModel.ISupportInitialize)(this.textEditMasterPasswordRepeat.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditMasterPassword.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl4)).EndInit();
-            this.menuStrip1.ResumeLayout(false);
-            this.menuStrip1.PerformLayout();
+            this.menuStripMain.ResumeLayout(false);
+            this.menuStripMain.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -445,7 +445,7 @@ namespace SelteRa
         private DevExpress.XtraEditors.LabelControl labelControlMasterPassword;
         private DevExpress.XtraEditors.LabelControl labelControlValidity;
         private DevExpress.XtraEditors.SpinEdit spinEditValidity;
-        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.MenuStrip menuStripMain;
         private System.Windows.Forms.ToolStripMenuItem menuItemFile;
         private System.Windows.Forms.ToolStripMenuItem menuStripItemExtendMasterKey;
         private System.Windows.Forms.ToolStripMenuItem menuStripItemAbout;
