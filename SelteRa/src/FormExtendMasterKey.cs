@@ -19,9 +19,9 @@ namespace SelteRa
         {
             var parsedKey = Functions.ParseMasterKey(textEditMasterKeyInput.Text);
 
-            // Item2 reports whether the key parsed. Item1 holds the key that CombineMasterKey
-            // later extends.
-            if (parsedKey.Item2)
+            // valid reports whether the key parsed and has not expired. MasterKey holds the key that
+            // CombineMasterKey later extends.
+            if (parsedKey.valid)
             {
                 // Locking the input keeps the shown key the same as the one stored in
                 // _masterKeyInput.
@@ -32,7 +32,7 @@ namespace SelteRa
                 dateEditExpiryDate.ReadOnly = false;
                 simpleButtonOK.Enabled = true;
 
-                _masterKeyInput = parsedKey.Item1;
+                _masterKeyInput = parsedKey.MasterKey;
             }
             else
             {
