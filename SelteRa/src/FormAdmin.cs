@@ -28,7 +28,6 @@ namespace SelteRa
 
         /// <summary>
         /// Open form to generate new master key
-        /// 1 Action
         /// </summary>
         private void menuStripItemExtendMasterKey_Click(object sender, EventArgs e)
         {
@@ -38,7 +37,6 @@ namespace SelteRa
 
         /// <summary>
         /// Open about form
-        /// 1 Action
         /// </summary>
         private void menuStripItemAbout_Click(object sender, EventArgs e)
         {
@@ -48,7 +46,6 @@ namespace SelteRa
 
         /// <summary>
         /// Close app
-        /// 1 Action
         /// </summary>
         private void menuStripItemClose_Click(object sender, EventArgs e)
         {
@@ -58,7 +55,6 @@ namespace SelteRa
 
         /// <summary>
         /// Generate a master key
-        /// 1 Action
         /// </summary>
         private void pictureEditGenerator_Click(object sender, EventArgs e)
         {
@@ -70,7 +66,6 @@ namespace SelteRa
 
         /// <summary>
         /// Generate json file with master key
-        /// 12 Actions
         /// </summary>
         private void simpleButtonGenerate_Click(object sender, EventArgs e)
         {
@@ -142,7 +137,6 @@ namespace SelteRa
 
         /// <summary>
         /// Close app
-        /// 1 Action
         /// </summary>
         private void simpleButtonClose_Click(object sender, EventArgs e)
         {
